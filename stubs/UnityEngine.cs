@@ -57,7 +57,7 @@ public static class Debug
     }
 }
 
-public class AndroidJavaObject
+public class AndroidJavaObject : IDisposable
 {
     readonly string className;
 
@@ -69,5 +69,9 @@ public class AndroidJavaObject
     public void CallStatic(string methodName, params object[] args)
     {
         Debug.Log(className + "." + methodName);
+    }
+
+    public void Dispose()
+    {
     }
 }
