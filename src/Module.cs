@@ -12,7 +12,7 @@ class Module
 
 	public static void isAdShowFailed(){
         Debug.Log("kyxFailed");
-		using AndroidJavaObject assist=new AndroidJavaObject("com.kuaiyouxi.gamepad.sdk.shell.assist.SDKAssist",new object[0]);
+		using AndroidJavaObject assist=new AndroidJavaObject("com.kuaiyouxi.gamepad.sdk.shell.assist.SDKAssist");
 		assist.CallStatic("showFailed");
 	}
 
@@ -27,7 +27,7 @@ class Module
 
 	public static void isAdShowWin(){
         Debug.Log("kyxVictory2");
-		using AndroidJavaObject assist=new AndroidJavaObject("com.kuaiyouxi.gamepad.sdk.shell.assist.SDKAssist",new object[0]);
+		using AndroidJavaObject assist=new AndroidJavaObject("com.kuaiyouxi.gamepad.sdk.shell.assist.SDKAssist");
 		assist.CallStatic("showWin");
 	}
 
